@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow "Acme system1\ACME_SYS1_UpdateStatus.xaml", whose XAML is not part of this project.
+namespace Calc_Client_Security_Hash.Acme_system1
+{
+    public class ACME_SYS1_UpdateStatus : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow "Framework\InitAllApplications.xaml", whose XAML is not part of this project.
+namespace Calc_Client_Security_Hash.Framework
+{
+    public class InitAllApplications : System.Activities.Activity
+    {
+    }
+}
